@@ -119,6 +119,7 @@ namespace IngenicoArabirim.Tests
             SaveSettings();
             byte[] settings = File.ReadAllBytes(IniPath);
             Open();
+            int calls = LoggedCalls();
 
             string message = Click("btnLisans");
 
@@ -126,6 +127,7 @@ namespace IngenicoArabirim.Tests
             string dir = Path.GetDirectoryName(Application.ExecutablePath);
             Assert.False(File.Exists(Path.Combine(dir, "INGENICOLISANS.BS")) || File.Exists(dir + "\\INGENICOLISANS.BS"));
             Assert.Equal(settings, File.ReadAllBytes(IniPath));
+            Assert.Equal(calls + 1, LoggedCalls());
             string login = File.ReadAllLines(LisansServiceStub.Program.LogPath).Last();
             foreach (string field in new[] { "ProgramTip=21", "LisansKodu=LK-42", "SerialNumber=" + frmLisans.GenerateSeriNo(), "FirmaAdi=Şirket",
                 "Il=İzmir", "Ilce=Karşıyaka", "Telefon=5551234", "IlID=35", "IlceID=3502", "SubeAdi=Merkez" })
@@ -168,6 +170,7 @@ namespace IngenicoArabirim.Tests
 
             form.SetIniValue("LISANS", "FIRMAADI", "Çağ Ltd");
 
+            Assert.Equal(new[] { "[LISANS]", "FIRMAADI=Çağ Ltd" }, File.ReadAllLines(IniPath));
             Assert.Equal("Çağ Ltd", form.GetIniValue("LISANS", "FIRMAADI"));
             Assert.Equal("", form.GetIniValue("LISANS", "TELEFON"));
             Assert.Equal("", form.GetIniValue("DIGER", "FIRMAADI"));
