@@ -25,9 +25,7 @@ namespace IngenicoArabirim
         /// </summary>
         public string Read(string Key, string Section)
         {
-            if (!File.Exists(Path))
-                return "";
-            List<string> lines = new List<string>(File.ReadAllLines(Path, Encoding.UTF8));
+            List<string> lines = Lines();
             int end;
             int i = Find(lines, Key, Section, out end);
             return i < 0 ? "" : lines[i].Substring(lines[i].IndexOf('=') + 1).Trim();
@@ -39,19 +37,28 @@ namespace IngenicoArabirim
         /// </summary>
         public void Write(string Key, string Value, string Section)
         {
-            List<string> lines = File.Exists(Path) ? new List<string>(File.ReadAllLines(Path, Encoding.UTF8)) : new List<string>();
+            List<string> lines = Lines();
+            string entry = Key + "=" + Value;
             int end;
             int i = Find(lines, Key, Section, out end);
             if (i >= 0)
-                lines[i] = Key + "=" + Value;
+                lines[i] = entry;
             else if (end >= 0)
-                lines.Insert(end, Key + "=" + Value);
+                lines.Insert(end, entry);
             else
             {
                 lines.Add("[" + Section + "]");
-                lines.Add(Key + "=" + Value);
+                lines.Add(entry);
             }
             File.WriteAllLines(Path, lines, Encoding.UTF8);
+        }
+
+        /// <summary>
+        /// The file's lines; none where the file is absent.
+        /// </summary>
+        List<string> Lines()
+        {
+            return File.Exists(Path) ? new List<string>(File.ReadAllLines(Path, Encoding.UTF8)) : new List<string>();
         }
 
         /// <summary>
@@ -65,15 +72,15 @@ namespace IngenicoArabirim
             for (int i = 0; i < lines.Count; i++)
             {
                 string t = lines[i].Trim();
-                int eq = t.IndexOf('=');
-                if (t.StartsWith("[") && t.EndsWith("]"))
+                bool header = t.StartsWith("[") && t.EndsWith("]");
+                if (header)
                     current = t.Substring(1, t.Length - 2).Trim();
-                else if (t == "")
+                if (t == "" || !string.Equals(current, Section, StringComparison.OrdinalIgnoreCase))
                     continue;
-                else if (eq > 0 && string.Equals(current, Section, StringComparison.OrdinalIgnoreCase) && string.Equals(t.Substring(0, eq).Trim(), Key, StringComparison.OrdinalIgnoreCase))
+                int eq = t.IndexOf('=');
+                if (!header && eq > 0 && string.Equals(t.Substring(0, eq).Trim(), Key, StringComparison.OrdinalIgnoreCase))
                     return i;
-                if (string.Equals(current, Section, StringComparison.OrdinalIgnoreCase))
-                    end = i + 1;
+                end = i + 1;
             }
             return -1;
         }
