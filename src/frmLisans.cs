@@ -169,8 +169,10 @@ namespace IngenicoArabirim
                     selInd = si;
                 }
             }
-            // An empty list from the service makes this assignment throw.
-            cbxIlce.SelectedIndex = selInd;
+            // An empty list from the service leaves no district selected, which btnLisans_Click
+            // reports.
+            if (cbxIlce.Items.Count > 0)
+                cbxIlce.SelectedIndex = selInd;
         }
 
         private void frmLisans_Load(object sender, EventArgs e)
@@ -221,7 +223,8 @@ namespace IngenicoArabirim
                     selInd = si;
                 }
             }
-            cbxSektor.SelectedIndex = selInd;
+            if (cbxSektor.Items.Count > 0)
+                cbxSektor.SelectedIndex = selInd;
         }
 
         private void textBox2_TextChanged(object sender, EventArgs e)

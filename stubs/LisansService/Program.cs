@@ -50,7 +50,18 @@ namespace LisansServiceStub
 
         static void Serve(HttpListenerContext ctx)
         {
-            XElement call = XDocument.Load(ctx.Request.InputStream).Root.Element(Soap + "Body").Elements().First();
+            XElement call;
+            try
+            {
+                call = XDocument.Load(ctx.Request.InputStream).Root.Element(Soap + "Body").Elements().First();
+            }
+            catch (Exception)
+            {
+                // Not a SOAP call, such as a browser's GET of the address.
+                Reply(ctx, 400, new XElement(Soap + "Fault", new XElement("faultcode", "soap:Client"),
+                    new XElement("faultstring", "The licence service stand-in answers SOAP calls only.")));
+                return;
+            }
             string op = (ctx.Request.Headers["SOAPAction"] ?? "").Trim('"').Replace(Tempuri.NamespaceName, "");
             object result;
             switch (op)

@@ -99,6 +99,22 @@ namespace IngenicoArabirim.Tests
             Assert.Equal("İzmir", Control<ComboBox>("cbxIl").Text);
             Assert.Equal("Karşıyaka", Control<ComboBox>("cbxIlce").Text);
             Assert.Equal("Market", Control<ComboBox>("cbxSektor").Text);
+
+            // The service lists no sector: the form opens, and Lisans Al asks for one.
+            string sectors = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sektor.txt");
+            string[] rows = File.ReadAllLines(sectors);
+            File.WriteAllLines(sectors, rows.Take(1));
+            try
+            {
+                form.Dispose();
+                Open();
+                Assert.Empty(Items("cbxSektor"));
+                Assert.Equal("Sektör Seçilmemiş", Click("btnLisans"));
+            }
+            finally
+            {
+                File.WriteAllLines(sectors, rows);
+            }
         }
 
         [Fact]
@@ -111,6 +127,13 @@ namespace IngenicoArabirim.Tests
 
             Assert.Equal(new[] { "Kadıköy", "Beşiktaş", "Üsküdar" }, Items("cbxIlce"));
             Assert.Equal(0, Control<ComboBox>("cbxIlce").SelectedIndex);
+
+            // A province the service lists no district for leaves the district unchosen.
+            ComboBox il = Control<ComboBox>("cbxIl");
+            il.SelectedIndex = il.Items.Add(new frmLisans.IlItem { Value = "81", Text = "Düzce" });
+
+            Assert.Empty(Items("cbxIlce"));
+            Assert.Equal(-1, Control<ComboBox>("cbxIlce").SelectedIndex);
         }
 
         [Fact]
