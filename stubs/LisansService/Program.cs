@@ -58,8 +58,7 @@ namespace LisansServiceStub
             catch (Exception)
             {
                 // Not a SOAP call, such as a browser's GET of the address.
-                Reply(ctx, 400, new XElement(Soap + "Fault", new XElement("faultcode", "soap:Client"),
-                    new XElement("faultstring", "The licence service stand-in answers SOAP calls only.")));
+                Fault(ctx, 400, "The licence service stand-in answers SOAP calls only.");
                 return;
             }
             string op = (ctx.Request.Headers["SOAPAction"] ?? "").Trim('"').Replace(Tempuri.NamespaceName, "");
@@ -83,8 +82,7 @@ namespace LisansServiceStub
                     result = true;
                     break;
                 default:
-                    Reply(ctx, 500, new XElement(Soap + "Fault", new XElement("faultcode", "soap:Client"),
-                        new XElement("faultstring", "The licence service stand-in does not serve the operation '" + op + "'.")));
+                    Fault(ctx, 500, "The licence service stand-in does not serve the operation '" + op + "'.");
                     return;
             }
             XElement value = result is bool
@@ -99,6 +97,11 @@ namespace LisansServiceStub
         static IEnumerable<string[]> Rows(string file)
         {
             return File.ReadAllLines(Path.Combine(Dir, file), Encoding.UTF8).Where(l => l != "" && !l.StartsWith("#")).Select(l => l.Split(';'));
+        }
+
+        static void Fault(HttpListenerContext ctx, int status, string text)
+        {
+            Reply(ctx, status, new XElement(Soap + "Fault", new XElement("faultcode", "soap:Client"), new XElement("faultstring", text)));
         }
 
         static void Reply(HttpListenerContext ctx, int status, XElement body)
