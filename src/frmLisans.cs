@@ -227,7 +227,7 @@ namespace IngenicoArabirim
                 cbxSektor.SelectedIndex = selInd;
         }
 
-        private void textBox2_TextChanged(object sender, EventArgs e)
+        private void edtLisansKodu_TextChanged(object sender, EventArgs e)
         {
 
         }
@@ -533,7 +533,7 @@ namespace IngenicoArabirim
             this.edtLisansKodu.Name = "edtLisansKodu";
             this.edtLisansKodu.Size = new System.Drawing.Size(257, 20);
             this.edtLisansKodu.TabIndex = 10;
-            this.edtLisansKodu.TextChanged += new System.EventHandler(this.textBox2_TextChanged);
+            this.edtLisansKodu.TextChanged += new System.EventHandler(this.edtLisansKodu_TextChanged);
             // 
             // edtFirmaAdi
             // 
